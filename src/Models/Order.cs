@@ -1,0 +1,8 @@
+namespace ETicaretSitesiUI.Models
+{
+    public class Order
+    {
+        public int Id { get; set; }
+        public DateTime OrderDate { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ETicaretSitesiUI.Models
+{
+    public class Product
+    {
+        public int Id { get; set; }
+    }
+}
